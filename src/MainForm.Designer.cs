@@ -231,6 +231,7 @@ namespace FileIndexer
 			this.SearchByDateCheckBox.Checked = global::FileIndexer.Properties.Settings.Default.SearchByDate;
 			this.SearchByDateCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::FileIndexer.Properties.Settings.Default, "SearchByDate", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			this.SearchByDateCheckBox.Name = "SearchByDateCheckBox";
+			this.SearchByDateCheckBox.CheckedChanged += new System.EventHandler(this.SearchByDateCheckBox_CheckedChanged);
 			// 
 			// StartDateLabel
 			// 

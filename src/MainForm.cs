@@ -97,6 +97,14 @@ namespace FileIndexer {
 			SearchPatternComboBox.SelectionLength = SearchPatternComboBox.Text.Length;
 		}
 
+		private void SearchByDateCheckBox_CheckedChanged(object eventSender, EventArgs eventArgs) {
+			// Mono's bindings don't follow the settings' change events, so the date controls bound
+			// to SearchByDate are switched here.
+			this.DateTypeComboBox.Enabled = this.SearchByDateCheckBox.Checked;
+			this.StartDateTimePicker.Enabled = this.SearchByDateCheckBox.Checked;
+			this.EndDateTimePicker.Enabled = this.SearchByDateCheckBox.Checked;
+		}
+
 		private void StartSearchButton_Click(object eventSender, EventArgs eventArgs) {
 			// If unchecked, we want to stop searching.
 			if (!this.StartSearchButton.Checked) {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
@@ -41,7 +42,13 @@ namespace FileIndexer
             Application.Run(new MainForm());
 
             // Runs only after the main form closes, so settings changed during the session
-            // persist.
+            // persist. Each setting is assigned first, since Mono's provider saves one still at its
+            // default as an empty value, which reads back wrong (a DateTime as 0001-01-01).
+            foreach (SettingsProperty property in Settings.Default.Properties)
+            {
+                Settings.Default[property.Name] = Settings.Default[property.Name];
+            }
+
             Settings.Default.Save();
         }
 

@@ -1,0 +1,79 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace FileIndexer.Tests
+{
+    public class FormTests : IDisposable
+    {
+        private readonly string root = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+
+        public FormTests()
+        {
+            Directory.CreateDirectory(Path.Combine(root, "sub"));
+            foreach (string name in new[] { "a.txt", "b.log", "c.dat", Path.Combine("sub", "d.txt") })
+            {
+                File.WriteAllText(Path.Combine(root, name), "abc");
+            }
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(root, true);
+        }
+
+        private static T Control<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static string[] Search(MainForm form)
+        {
+            Control<ToolStripButton>(form, "StartSearchButton").PerformClick();
+            Assert.False(Control<ToolStripButton>(form, "StartSearchButton").Checked);
+            return Control<ListView>(form, "FilesListView").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text).ToArray();
+        }
+
+        [Fact]
+        public void MainWindowSearchFillsTheListAndClearEmptiesIt()
+        {
+            using (var form = new MainForm())
+            {
+                form.Show();
+                Control<ComboBox>(form, "SelectedFoldersComboBox").Text = root;
+                Control<ComboBox>(form, "SearchPatternComboBox").Text = "*.txt;*.log";
+                Control<CheckBox>(form, "SearchSubdirectoriesCheckBox").Checked = false;
+
+                Assert.Equal(new[] { "a.txt", "b.log" }, Search(form).OrderBy(n => n));
+                Assert.Equal(2, Program.ResultList.Count);
+                Assert.EndsWith(": 2", Control<ToolStripStatusLabel>(form, "FoundCurrentlyStatusLabel").Text);
+                Assert.Contains(root, Control<ComboBox>(form, "SelectedFoldersComboBox").Items.Cast<string>());
+
+                Control<ToolStripButton>(form, "ClearListButton").PerformClick();
+                Assert.Empty(Control<ListView>(form, "FilesListView").Items);
+                Assert.Empty(Program.ResultList);
+                Assert.False(Control<ToolStripButton>(form, "OutputListButton").Enabled);
+            }
+        }
+
+        [Fact]
+        public void OutputDialogPreviewsTheFormatWithUppercaseChecksums()
+        {
+            Program.ResultList = Directory.GetFiles(root).OrderBy(f => f).Select(f => new FileInfo(f)).ToList();
+            using (var form = new OutputForm())
+            {
+                form.Show();
+                Control<TextBox>(form, "FormatTextBox").Text = "%file%%ext% %md5%";
+                Control<CheckBox>(form, "UppercaseCheckBox").Checked = true;
+                Control<Button>(form, "PreviewButton").PerformClick();
+
+                string line = " 900150983CD24FB0D6963F7D28E17F72" + Environment.NewLine;
+                Assert.Equal("a.txt" + line + "b.log" + line + "c.dat" + line,
+                    Control<TextBox>(form, "PreviewTextBox").Text);
+            }
+        }
+    }
+}
