@@ -119,6 +119,8 @@ namespace FileIndexer {
 					"No pattern entered",
 					MessageBoxButtons.OK,
 					MessageBoxIcon.Warning);
+				// CheckOnClick checked the button; uncheck it so the next click starts a search.
+				this.StartSearchButton.Checked = false;
 				return;
 			}
 
@@ -128,6 +130,7 @@ namespace FileIndexer {
 					"No path selected",
 					MessageBoxButtons.OK,
 					MessageBoxIcon.Warning);
+				this.StartSearchButton.Checked = false;
 				return;
 			}
 
@@ -140,8 +143,8 @@ namespace FileIndexer {
 			this.OutputListButton.Enabled = false;
 
 			// Set our search parameters.
+			this.fileSearcher.SearchByDate = this.SearchByDateCheckBox.Checked;
 			if (this.SearchByDateCheckBox.Checked) {
-				this.fileSearcher.SearchByDate = true;
 				this.fileSearcher.StartDate = this.StartDateTimePicker.Value;
 				this.fileSearcher.EndDate = this.EndDateTimePicker.Value;
 				// These indexes follow the item order of DateTypeComboBox: created, accessed,

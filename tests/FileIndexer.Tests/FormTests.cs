@@ -60,6 +60,29 @@ namespace FileIndexer.Tests
         }
 
         [Fact]
+        public void MainWindowFiltersByDateOnlyWhileTheBoxIsChecked()
+        {
+            using (var form = new MainForm())
+            {
+                form.Show();
+                Control<ComboBox>(form, "SelectedFoldersComboBox").Text = root;
+                Control<ComboBox>(form, "SearchPatternComboBox").Text = "*";
+                Control<CheckBox>(form, "SearchSubdirectoriesCheckBox").Checked = true;
+                File.SetLastWriteTime(Path.Combine(root, "a.txt"), new DateTime(2001, 5, 5));
+                Control<CheckBox>(form, "SearchByDateCheckBox").Checked = true;
+                Control<ComboBox>(form, "DateTypeComboBox").SelectedIndex = 2;
+                Control<DateTimePicker>(form, "StartDateTimePicker").Value = new DateTime(2001, 5, 1);
+                Control<DateTimePicker>(form, "EndDateTimePicker").Value = new DateTime(2001, 5, 31);
+
+                Assert.Equal(new[] { "a.txt" }, Search(form));
+
+                Control<CheckBox>(form, "SearchByDateCheckBox").Checked = false;
+                Control<ToolStripButton>(form, "ClearListButton").PerformClick();
+                Assert.Equal(4, Search(form).Length);
+            }
+        }
+
+        [Fact]
         public void OutputDialogPreviewsTheFormatWithUppercaseChecksums()
         {
             Program.ResultList = Directory.GetFiles(root).OrderBy(f => f).Select(f => new FileInfo(f)).ToList();
