@@ -3,29 +3,10 @@ using System.IO;
 using System.Linq;
 using Xunit;
 
-// Program.ResultList and the settings are shared by the whole program, so tests run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace FileIndexer.Tests
 {
-    public class FindFilesTests : IDisposable
+    public class FindFilesTests : TestFolder
     {
-        private readonly string root = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
-
-        public FindFilesTests()
-        {
-            Directory.CreateDirectory(Path.Combine(root, "sub"));
-            foreach (string name in new[] { "a.txt", "b.log", "c.dat", Path.Combine("sub", "d.txt") })
-            {
-                File.WriteAllText(Path.Combine(root, name), name);
-            }
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(root, true);
-        }
-
         private static string[] Names(FindFiles finder)
         {
             return finder.ResultList.Select(f => f.Name).OrderBy(n => n).ToArray();

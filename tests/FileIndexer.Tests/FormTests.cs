@@ -7,27 +7,21 @@ using Xunit;
 
 namespace FileIndexer.Tests
 {
-    public class FormTests : IDisposable
+    public class FormTests : TestFolder
     {
-        private readonly string root = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
-
-        public FormTests()
-        {
-            Directory.CreateDirectory(Path.Combine(root, "sub"));
-            foreach (string name in new[] { "a.txt", "b.log", "c.dat", Path.Combine("sub", "d.txt") })
-            {
-                File.WriteAllText(Path.Combine(root, name), "abc");
-            }
-        }
-
-        public void Dispose()
-        {
-            Directory.Delete(root, true);
-        }
-
         private static T Control<T>(Form form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private MainForm ShowMainForm(string pattern, bool subfolders)
+        {
+            var form = new MainForm();
+            form.Show();
+            Control<ComboBox>(form, "SelectedFoldersComboBox").Text = root;
+            Control<ComboBox>(form, "SearchPatternComboBox").Text = pattern;
+            Control<CheckBox>(form, "SearchSubdirectoriesCheckBox").Checked = subfolders;
+            return form;
         }
 
         private static string[] Search(MainForm form)
@@ -40,13 +34,8 @@ namespace FileIndexer.Tests
         [Fact]
         public void MainWindowSearchFillsTheListAndClearEmptiesIt()
         {
-            using (var form = new MainForm())
+            using (var form = ShowMainForm("*.txt;*.log", false))
             {
-                form.Show();
-                Control<ComboBox>(form, "SelectedFoldersComboBox").Text = root;
-                Control<ComboBox>(form, "SearchPatternComboBox").Text = "*.txt;*.log";
-                Control<CheckBox>(form, "SearchSubdirectoriesCheckBox").Checked = false;
-
                 Assert.Equal(new[] { "a.txt", "b.log" }, Search(form).OrderBy(n => n));
                 Assert.Equal(2, Program.ResultList.Count);
                 Assert.EndsWith(": 2", Control<ToolStripStatusLabel>(form, "FoundCurrentlyStatusLabel").Text);
@@ -62,12 +51,8 @@ namespace FileIndexer.Tests
         [Fact]
         public void MainWindowFiltersByDateOnlyWhileTheBoxIsChecked()
         {
-            using (var form = new MainForm())
+            using (var form = ShowMainForm("*", true))
             {
-                form.Show();
-                Control<ComboBox>(form, "SelectedFoldersComboBox").Text = root;
-                Control<ComboBox>(form, "SearchPatternComboBox").Text = "*";
-                Control<CheckBox>(form, "SearchSubdirectoriesCheckBox").Checked = true;
                 File.SetLastWriteTime(Path.Combine(root, "a.txt"), new DateTime(2001, 5, 5));
                 Control<CheckBox>(form, "SearchByDateCheckBox").Checked = true;
                 Control<ComboBox>(form, "DateTypeComboBox").SelectedIndex = 2;
