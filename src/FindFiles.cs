@@ -228,11 +228,11 @@ namespace FileIndexer
                             break;
                         }
 
-                        // Date and size filters combine with OR: a file passes when either enabled
-                        // check passes.
+                        // Date and size filters combine with AND: a file passes only when every
+                        // enabled check passes.
                         if (SearchByDate || SearchBySize)
                         {
-                            if (!((SearchByDate && IsValidDate(fi)) || (SearchBySize && IsValidSize(fi))))
+                            if ((SearchByDate && !IsValidDate(fi)) || (SearchBySize && !IsValidSize(fi)))
                             {
                                 continue;
                             }

@@ -138,9 +138,8 @@ namespace FileIndexer
                     {
                         using (Crc32 crc32 = new Crc32())
                         {
-                            // Here the format is applied to the whole checksum value at once, not
-                            // per byte, so the two-digit minimum is a width, not a length.
-                            tmp = tmp.Replace(ListModifiers.Crc32, string.Format(format, crc32.GetCrc32(fs)));
+                            // The whole 32-bit value is formatted at once, so it takes eight digits.
+                            tmp = tmp.Replace(ListModifiers.Crc32, string.Format(uppercaseChecksums ? "{0:X8}" : "{0:x8}", crc32.GetCrc32(fs)));
                         }
                     }
                 }

@@ -49,6 +49,11 @@ namespace FileIndexer.Tests
             finder.DateToCheck = DateCriteria.Accessed;
             finder.Start(root, "*", true);
             Assert.Equal(new[] { "b.log" }, Names(finder));
+
+            // Date and size must both pass: b.log's date is in range, but its 3 bytes are over MaxSize 0.
+            finder.SearchBySize = true;
+            finder.Start(root, "*", true);
+            Assert.Empty(finder.ResultList);
         }
 
         [Fact]

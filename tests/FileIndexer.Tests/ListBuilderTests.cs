@@ -26,6 +26,10 @@ namespace FileIndexer.Tests
             string saved = Path.Combine(root, "list.txt");
             builder.BuildOutput(saved, false);
             Assert.Equal(all, File.ReadAllText(saved));
+
+            // The CRC-32 of "c" is 06b9df6f: its leading zero stays.
+            File.WriteAllText(Path.Combine(root, "a.txt"), "c");
+            Assert.Equal("06b9df6f" + Environment.NewLine, new ListBuilder { Format = "%crc32%" }.BuildOutput(1, false));
         }
     }
 }
