@@ -104,8 +104,8 @@ namespace FileIndexer
                 {
                     // The low byte of the running CRC, XORed with the input byte, picks the table
                     // entry.
-                    b = (byte)(((int)crc32Result & 0xFF) ^ buffer[i]);
-                    crc32Result = (UInt32)((crc32Result >> 8) ^ this.crc32Table[b]);
+                    b = (byte)((crc32Result & 0xFF) ^ buffer[i]);
+                    crc32Result = (crc32Result >> 8) ^ this.crc32Table[b];
                 }
                 count = stream.Read(buffer, 0, BUFFERSIZE);
             }

@@ -81,7 +81,7 @@ namespace FileIndexer {
 			// using a folder dialog.
 			if (this.SearchFolderBrowserDialog.ShowDialog(this) == DialogResult.OK) {
 				// Fill in the found path, if it's not blank insert after a ';'.
-				if (Convert.ToBoolean(this.SelectedFoldersComboBox.Text.Trim().Length)) {
+				if (this.SelectedFoldersComboBox.Text.Trim().Length > 0) {
 					// Several folders are kept as one string separated by ';', and the whole
 					// string goes to Start.
 					this.SelectedFoldersComboBox.Text += ";" + this.SearchFolderBrowserDialog.SelectedPath;

@@ -45,8 +45,7 @@ namespace FileIndexer.Properties
             {
                 if (resourceMan == null)
                 {
-                    ResourceManager manager = new ResourceManager("FileIndexer.Properties.Resources", typeof(Resources).Assembly);
-                    resourceMan = manager;
+                    resourceMan = new ResourceManager("FileIndexer.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
