@@ -14,7 +14,7 @@ namespace FileIndexer
         private string searchPattern;
 
         /// <summary>A buffer for the result list.</summary>
-        private List<FileInfo> cache;
+        private List<FileInfo> resultList;
 
         /// <summary>A flag to stop searching.</summary>
         private bool stopFlag;
@@ -26,7 +26,7 @@ namespace FileIndexer
         {
             // The same list instance is kept for the object's lifetime; Start clears it rather
             // than replacing it, so callers holding ResultList see each new search.
-            cache = new List<FileInfo>();
+            resultList = new List<FileInfo>();
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace FileIndexer
         /// <value>The result list.</value>
         public List<FileInfo> ResultList
         {
-            get { return cache; }
+            get { return resultList; }
         }
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace FileIndexer
             // end this search at once.
             stopFlag = false;
             // Clearing here means results never accumulate across runs.
-            cache.Clear();
+            resultList.Clear();
             // The search runs on the calling thread, so Stop only takes effect if called from
             // another thread or from a FileFound handler.
             SearchFiles(folders, patterns, includeSubfolders);
@@ -240,7 +240,7 @@ namespace FileIndexer
 
                         // The file is stored before the event fires, so handlers already see it in
                         // ResultList.
-                        this.cache.Add(fi);
+                        this.resultList.Add(fi);
                         OnFileFound(new FileFoundEventArgs(fi));
                     }
                 }

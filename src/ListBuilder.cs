@@ -90,32 +90,32 @@ namespace FileIndexer
         /// <returns>Returns the template string.</returns>
         private string BuildOutputItem(FileInfo item, bool uppercaseChecksums)
         {
-            string tmp;
+            string line;
             StringBuilder sb = new StringBuilder();
 
             // Format for checksum values
             string format = uppercaseChecksums ? "{0:X2}" : "{0:x2}";
 
-            tmp = Format;
+            line = Format;
             // IndexOf is a linear search per item, so building the whole list is quadratic in the
             // result count; with duplicates it gives the first position, e.g. 0 for both copies of
             // a file listed twice.
-            tmp = tmp.Replace(ListModifiers.Index, Convert.ToString(Program.ResultList.IndexOf(item)));
-            tmp = tmp.Replace(ListModifiers.Path, item.DirectoryName);
+            line = line.Replace(ListModifiers.Index, Convert.ToString(Program.ResultList.IndexOf(item)));
+            line = line.Replace(ListModifiers.Path, item.DirectoryName);
             // The extension is cut from the name, so "report.tar.gz" becomes "report.tar".
-            tmp = tmp.Replace(ListModifiers.File, item.Name.Substring(0, item.Name.Length - item.Extension.Length));
-            tmp = tmp.Replace(ListModifiers.Extension, item.Extension);
-            tmp = tmp.Replace(ListModifiers.TimeCreated, item.CreationTime.ToString());
-            tmp = tmp.Replace(ListModifiers.TimeModified, item.LastWriteTime.ToString());
-            tmp = tmp.Replace(ListModifiers.TimeAccessed, item.LastAccessTime.ToString());
+            line = line.Replace(ListModifiers.File, item.Name.Substring(0, item.Name.Length - item.Extension.Length));
+            line = line.Replace(ListModifiers.Extension, item.Extension);
+            line = line.Replace(ListModifiers.TimeCreated, item.CreationTime.ToString());
+            line = line.Replace(ListModifiers.TimeModified, item.LastWriteTime.ToString());
+            line = line.Replace(ListModifiers.TimeAccessed, item.LastAccessTime.ToString());
             // Size is shown in kilobytes with two decimals, e.g. 1536 bytes becomes "1.50".
-            tmp = tmp.Replace(ListModifiers.Size, string.Format("{0:0.00}", item.Length / 1024.0));
+            line = line.Replace(ListModifiers.Size, string.Format("{0:0.00}", item.Length / 1024.0));
 
             try
             {
                 // Each checksum is computed only when its placeholder remains in the template, and
                 // each one reopens and rereads the whole file.
-                if (tmp.Contains(ListModifiers.Md5))
+                if (line.Contains(ListModifiers.Md5))
                 {
                     using (FileStream fs = File.OpenRead(item.FullName))
                     {
@@ -127,24 +127,24 @@ namespace FileIndexer
                                 sb.Append(string.Format(format, c));
                             }
 
-                            tmp = tmp.Replace(ListModifiers.Md5, sb.ToString());
+                            line = line.Replace(ListModifiers.Md5, sb.ToString());
                         }
                     }
                 }
 
-                if (tmp.Contains(ListModifiers.Crc32))
+                if (line.Contains(ListModifiers.Crc32))
                 {
                     using (FileStream fs = File.OpenRead(item.FullName))
                     {
                         using (Crc32 crc32 = new Crc32())
                         {
                             // The whole 32-bit value is formatted at once, so it takes eight digits.
-                            tmp = tmp.Replace(ListModifiers.Crc32, string.Format(uppercaseChecksums ? "{0:X8}" : "{0:x8}", crc32.GetCrc32(fs)));
+                            line = line.Replace(ListModifiers.Crc32, string.Format(uppercaseChecksums ? "{0:X8}" : "{0:x8}", crc32.GetCrc32(fs)));
                         }
                     }
                 }
 
-                if (tmp.Contains(ListModifiers.Sha1))
+                if (line.Contains(ListModifiers.Sha1))
                 {
                     using (FileStream fs = File.OpenRead(item.FullName))
                     {
@@ -156,12 +156,12 @@ namespace FileIndexer
                                 sb.Append(string.Format(format, c));
                             }
 
-                            tmp = tmp.Replace(ListModifiers.Sha1, sb.ToString());
+                            line = line.Replace(ListModifiers.Sha1, sb.ToString());
                         }
                     }
                 }
 
-                if (tmp.Contains(ListModifiers.Sha256))
+                if (line.Contains(ListModifiers.Sha256))
                 {
                     using (FileStream fs = File.OpenRead(item.FullName))
                     {
@@ -173,12 +173,12 @@ namespace FileIndexer
                                 sb.Append(string.Format(format, c));
                             }
 
-                            tmp = tmp.Replace(ListModifiers.Sha256, sb.ToString());
+                            line = line.Replace(ListModifiers.Sha256, sb.ToString());
                         }
                     }
                 }
 
-                if (tmp.Contains(ListModifiers.Sha384))
+                if (line.Contains(ListModifiers.Sha384))
                 {
                     using (FileStream fs = File.OpenRead(item.FullName))
                     {
@@ -190,12 +190,12 @@ namespace FileIndexer
                                 sb.Append(string.Format(format, c));
                             }
 
-                            tmp = tmp.Replace(ListModifiers.Sha384, sb.ToString());
+                            line = line.Replace(ListModifiers.Sha384, sb.ToString());
                         }
                     }
                 }
 
-                if (tmp.Contains(ListModifiers.Sha512))
+                if (line.Contains(ListModifiers.Sha512))
                 {
                     using (FileStream fs = File.OpenRead(item.FullName))
                     {
@@ -207,7 +207,7 @@ namespace FileIndexer
                                 sb.Append(string.Format(format, c));
                             }
 
-                            tmp = tmp.Replace(ListModifiers.Sha512, sb.ToString());
+                            line = line.Replace(ListModifiers.Sha512, sb.ToString());
                         }
                     }
                 }
@@ -219,7 +219,7 @@ namespace FileIndexer
                 MessageBox.Show(ex.Message, "Access violation");
             }
 
-            return tmp;
+            return line;
         }
     }
 }

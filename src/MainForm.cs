@@ -212,7 +212,7 @@ namespace FileIndexer {
 
 			this.UpdateUI();
 		}
-		#endregion Seracher
+		#endregion Searcher
 
 
 

@@ -54,9 +54,9 @@ namespace FileIndexer
 
         internal static void Application_ThreadException(object sender, ThreadExceptionEventArgs e)
         {
-            using (var r = new ErrorHandler())
+            using (var errorHandler = new ErrorHandler())
             {
-                r.OnThreadException(sender, e);
+                errorHandler.OnThreadException(sender, e);
             }
         }
     }
