@@ -1,5 +1,3 @@
-using Quarenix.Service;
-
 namespace FileIndexer
 {
     /// <summary>

@@ -2,7 +2,6 @@ namespace FileIndexer
 {
     // System
     using System;
-    using System.Drawing;
     using System.IO;
     using System.Security.Cryptography;
     using System.Text;
